@@ -243,6 +243,34 @@ namespace BrataLor
         }
     }
     
+    internal sealed partial class _DNHNKCPDongleEvents_EventProvider
+    {
+        
+        event _DNHNKCPDongleEvents_OnRenmetoTransPadEndEventHandler _DNHNKCPDongleEvents_Event.OnRenmetoTransPadEnd
+        {
+            add
+            {
+                this.add_OnRenmetoTransPadEnd(value);
+            }
+            remove
+            {
+                this.remove_OnRenmetoTransPadEnd(value);
+            }
+        }
+        
+        event _DNHNKCPDongleEvents_OnRenmetoTransPinPadEndEventHandler _DNHNKCPDongleEvents_Event.OnRenmetoTransPinPadEnd
+        {
+            add
+            {
+                this.add_OnRenmetoTransPinPadEnd(value);
+            }
+            remove
+            {
+                this.remove_OnRenmetoTransPinPadEnd(value);
+            }
+        }
+    }
+    
     /// <summary>
     /// The class exposes its events through the interfaces named in ComSourceInterfaces. The string
     /// is a list terminated by a double null.
@@ -290,6 +318,17 @@ namespace BrataLor
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string RenmetoPadGetData([MarshalAs(UnmanagedType.BStr)] string sKey);
         
+        [DispId(7)]
+        public virtual extern int KcpArrvData
+        {
+            [DispId(7)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(7)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int RenmetoPayCoPadStop();
@@ -301,6 +340,10 @@ namespace BrataLor
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern int RenmetoPadStop();
+        
+        public virtual extern event _DNHNKCPDongleEvents_OnRenmetoTransPadEndEventHandler OnRenmetoTransPadEnd;
+        
+        public virtual extern event _DNHNKCPDongleEvents_OnRenmetoTransPinPadEndEventHandler OnRenmetoTransPinPadEnd;
     }
     
     /// <summary>
@@ -344,6 +387,17 @@ namespace BrataLor
         [return: MarshalAs(UnmanagedType.BStr)]
         string RenmetoPadGetData([MarshalAs(UnmanagedType.BStr)] string sKey);
         
+        [DispId(7)]
+        int KcpArrvData
+        {
+            [DispId(7)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            get;
+            [DispId(7)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int RenmetoPayCoPadStop();
@@ -355,6 +409,29 @@ namespace BrataLor
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int RenmetoPadStop();
+    }
+    
+    /// <summary>
+    /// The coclass interface: the control's methods and its events under one name.
+    /// </summary>
+    [ComImport()]
+    [Guid("3709E989-AE9F-40BD-B256-CBB381F7040E")]
+    [CoClass(typeof(NHNKCPDongleClass))]
+    public interface NHNKCPDongle : _DNHNKCPDongle, _DNHNKCPDongleEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The .NET events of _DNHNKCPDongleEvents. The runtime serves them through the event provider.
+    /// </summary>
+    [ComEventInterface(typeof(_DNHNKCPDongleEvents), typeof(_DNHNKCPDongleEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DNHNKCPDongleEvents_Event
+    {
+        
+        event _DNHNKCPDongleEvents_OnRenmetoTransPadEndEventHandler OnRenmetoTransPadEnd;
+        
+        event _DNHNKCPDongleEvents_OnRenmetoTransPinPadEndEventHandler OnRenmetoTransPinPadEnd;
     }
     
     /// <summary>

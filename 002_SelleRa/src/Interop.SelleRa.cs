@@ -1,4 +1,5 @@
 using System.Security;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace SelleRa 
 {
@@ -432,5 +433,772 @@ namespace SelleRa
                 this.m_OnDnglCtrlEventDelegate();
             }
         }
+    }
+
+    /// <summary>
+    /// Managed-only delegates, one for each method of _DKCPSCOCXEvents. They are not exposed to
+    /// COM.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrInitEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrStateEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrTimeEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrCrossAuEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrEncDnUpEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrEncDnEndEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrNorTrEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrIcReadEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrIcDataEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrIcIsrEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrErrEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglPinNorEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglSignSendEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglSignCanEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglPinCryptEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglRfCtEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglEbCdBalIqCdEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglEbPayTrEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglEbCanSign1EventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglEbCanSign3EventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglEbIssuerEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglEbBfTrEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglSamIdEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglPinCanEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrCIcReadEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrCIcDataEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrCIcListEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrInputEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrSelectAidEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrCBIcDataEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrPayonDataEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnSrPaycoDataEventEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _DKCPSCOCXEvents_OnDnglCtrlEventEventHandler();
+
+    /// <summary>
+    /// The control's event source interface. Its dispatch ids are the ones the control raises.
+    /// </summary>
+    [ComImport()]
+    [Guid("6831C9BD-9EDF-4B67-AE48-BD82E90D8D15")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DKCPSCOCXEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrInitEvent();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrStateEvent();
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrTimeEvent();
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrCrossAuEvent();
+
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrEncDnUpEvent();
+
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrEncDnEndEvent();
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrNorTrEvent();
+
+        [DispId(8)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrIcReadEvent();
+
+        [DispId(9)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrIcDataEvent();
+
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrIcIsrEvent();
+
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrErrEvent();
+
+        [DispId(12)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglPinNorEvent();
+
+        [DispId(13)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglSignSendEvent();
+
+        [DispId(14)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglSignCanEvent();
+
+        [DispId(15)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglPinCryptEvent();
+
+        [DispId(16)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglRfCtEvent();
+
+        [DispId(17)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglEbCdBalIqCdEvent();
+
+        [DispId(18)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglEbPayTrEvent();
+
+        [DispId(19)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglEbCanSign1Event();
+
+        [DispId(20)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglEbCanSign3Event();
+
+        [DispId(21)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglEbIssuerEvent();
+
+        [DispId(22)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglEbBfTrEvent();
+
+        [DispId(23)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglSamIdEvent();
+
+        [DispId(24)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglPinCanEvent();
+
+        [DispId(25)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrCIcReadEvent();
+
+        [DispId(26)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrCIcDataEvent();
+
+        [DispId(27)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrCIcListEvent();
+
+        [DispId(28)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrInputEvent();
+
+        [DispId(29)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrSelectAidEvent();
+
+        [DispId(30)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrCBIcDataEvent();
+
+        [DispId(31)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrPayonDataEvent();
+
+        [DispId(32)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnSrPaycoDataEvent();
+
+        [DispId(33)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void OnDnglCtrlEvent();
+    }
+
+    /// <summary>
+    /// The .NET events of _DKCPSCOCXEvents. The runtime serves them through the event provider.
+    /// </summary>
+    [ComEventInterface(typeof(_DKCPSCOCXEvents), typeof(_DKCPSCOCXEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DKCPSCOCXEvents_Event
+    {
+        event _DKCPSCOCXEvents_OnSrInitEventEventHandler OnSrInitEvent;
+
+        event _DKCPSCOCXEvents_OnSrStateEventEventHandler OnSrStateEvent;
+
+        event _DKCPSCOCXEvents_OnSrTimeEventEventHandler OnSrTimeEvent;
+
+        event _DKCPSCOCXEvents_OnSrCrossAuEventEventHandler OnSrCrossAuEvent;
+
+        event _DKCPSCOCXEvents_OnSrEncDnUpEventEventHandler OnSrEncDnUpEvent;
+
+        event _DKCPSCOCXEvents_OnSrEncDnEndEventEventHandler OnSrEncDnEndEvent;
+
+        event _DKCPSCOCXEvents_OnSrNorTrEventEventHandler OnSrNorTrEvent;
+
+        event _DKCPSCOCXEvents_OnSrIcReadEventEventHandler OnSrIcReadEvent;
+
+        event _DKCPSCOCXEvents_OnSrIcDataEventEventHandler OnSrIcDataEvent;
+
+        event _DKCPSCOCXEvents_OnSrIcIsrEventEventHandler OnSrIcIsrEvent;
+
+        event _DKCPSCOCXEvents_OnSrErrEventEventHandler OnSrErrEvent;
+
+        event _DKCPSCOCXEvents_OnDnglPinNorEventEventHandler OnDnglPinNorEvent;
+
+        event _DKCPSCOCXEvents_OnDnglSignSendEventEventHandler OnDnglSignSendEvent;
+
+        event _DKCPSCOCXEvents_OnDnglSignCanEventEventHandler OnDnglSignCanEvent;
+
+        event _DKCPSCOCXEvents_OnDnglPinCryptEventEventHandler OnDnglPinCryptEvent;
+
+        event _DKCPSCOCXEvents_OnDnglRfCtEventEventHandler OnDnglRfCtEvent;
+
+        event _DKCPSCOCXEvents_OnDnglEbCdBalIqCdEventEventHandler OnDnglEbCdBalIqCdEvent;
+
+        event _DKCPSCOCXEvents_OnDnglEbPayTrEventEventHandler OnDnglEbPayTrEvent;
+
+        event _DKCPSCOCXEvents_OnDnglEbCanSign1EventEventHandler OnDnglEbCanSign1Event;
+
+        event _DKCPSCOCXEvents_OnDnglEbCanSign3EventEventHandler OnDnglEbCanSign3Event;
+
+        event _DKCPSCOCXEvents_OnDnglEbIssuerEventEventHandler OnDnglEbIssuerEvent;
+
+        event _DKCPSCOCXEvents_OnDnglEbBfTrEventEventHandler OnDnglEbBfTrEvent;
+
+        event _DKCPSCOCXEvents_OnDnglSamIdEventEventHandler OnDnglSamIdEvent;
+
+        event _DKCPSCOCXEvents_OnDnglPinCanEventEventHandler OnDnglPinCanEvent;
+
+        event _DKCPSCOCXEvents_OnSrCIcReadEventEventHandler OnSrCIcReadEvent;
+
+        event _DKCPSCOCXEvents_OnSrCIcDataEventEventHandler OnSrCIcDataEvent;
+
+        event _DKCPSCOCXEvents_OnSrCIcListEventEventHandler OnSrCIcListEvent;
+
+        event _DKCPSCOCXEvents_OnSrInputEventEventHandler OnSrInputEvent;
+
+        event _DKCPSCOCXEvents_OnSrSelectAidEventEventHandler OnSrSelectAidEvent;
+
+        event _DKCPSCOCXEvents_OnSrCBIcDataEventEventHandler OnSrCBIcDataEvent;
+
+        event _DKCPSCOCXEvents_OnSrPayonDataEventEventHandler OnSrPayonDataEvent;
+
+        event _DKCPSCOCXEvents_OnSrPaycoDataEventEventHandler OnSrPaycoDataEvent;
+
+        event _DKCPSCOCXEvents_OnDnglCtrlEventEventHandler OnDnglCtrlEvent;
+    }
+
+    /// <summary>
+    /// Each event of _DKCPSCOCXEvents_Event is served by the add_ and remove_ methods of the same
+    /// name in the other part of this class.
+    /// </summary>
+    internal sealed partial class _DKCPSCOCXEvents_EventProvider
+    {
+        event _DKCPSCOCXEvents_OnSrInitEventEventHandler _DKCPSCOCXEvents_Event.OnSrInitEvent
+        {
+            add
+            {
+                add_OnSrInitEvent(value);
+            }
+            remove
+            {
+                remove_OnSrInitEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrStateEventEventHandler _DKCPSCOCXEvents_Event.OnSrStateEvent
+        {
+            add
+            {
+                add_OnSrStateEvent(value);
+            }
+            remove
+            {
+                remove_OnSrStateEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrTimeEventEventHandler _DKCPSCOCXEvents_Event.OnSrTimeEvent
+        {
+            add
+            {
+                add_OnSrTimeEvent(value);
+            }
+            remove
+            {
+                remove_OnSrTimeEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCrossAuEventEventHandler _DKCPSCOCXEvents_Event.OnSrCrossAuEvent
+        {
+            add
+            {
+                add_OnSrCrossAuEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCrossAuEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrEncDnUpEventEventHandler _DKCPSCOCXEvents_Event.OnSrEncDnUpEvent
+        {
+            add
+            {
+                add_OnSrEncDnUpEvent(value);
+            }
+            remove
+            {
+                remove_OnSrEncDnUpEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrEncDnEndEventEventHandler _DKCPSCOCXEvents_Event.OnSrEncDnEndEvent
+        {
+            add
+            {
+                add_OnSrEncDnEndEvent(value);
+            }
+            remove
+            {
+                remove_OnSrEncDnEndEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrNorTrEventEventHandler _DKCPSCOCXEvents_Event.OnSrNorTrEvent
+        {
+            add
+            {
+                add_OnSrNorTrEvent(value);
+            }
+            remove
+            {
+                remove_OnSrNorTrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrIcReadEventEventHandler _DKCPSCOCXEvents_Event.OnSrIcReadEvent
+        {
+            add
+            {
+                add_OnSrIcReadEvent(value);
+            }
+            remove
+            {
+                remove_OnSrIcReadEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrIcDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrIcDataEvent
+        {
+            add
+            {
+                add_OnSrIcDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrIcDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrIcIsrEventEventHandler _DKCPSCOCXEvents_Event.OnSrIcIsrEvent
+        {
+            add
+            {
+                add_OnSrIcIsrEvent(value);
+            }
+            remove
+            {
+                remove_OnSrIcIsrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrErrEventEventHandler _DKCPSCOCXEvents_Event.OnSrErrEvent
+        {
+            add
+            {
+                add_OnSrErrEvent(value);
+            }
+            remove
+            {
+                remove_OnSrErrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglPinNorEventEventHandler _DKCPSCOCXEvents_Event.OnDnglPinNorEvent
+        {
+            add
+            {
+                add_OnDnglPinNorEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglPinNorEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglSignSendEventEventHandler _DKCPSCOCXEvents_Event.OnDnglSignSendEvent
+        {
+            add
+            {
+                add_OnDnglSignSendEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglSignSendEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglSignCanEventEventHandler _DKCPSCOCXEvents_Event.OnDnglSignCanEvent
+        {
+            add
+            {
+                add_OnDnglSignCanEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglSignCanEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglPinCryptEventEventHandler _DKCPSCOCXEvents_Event.OnDnglPinCryptEvent
+        {
+            add
+            {
+                add_OnDnglPinCryptEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglPinCryptEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglRfCtEventEventHandler _DKCPSCOCXEvents_Event.OnDnglRfCtEvent
+        {
+            add
+            {
+                add_OnDnglRfCtEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglRfCtEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbCdBalIqCdEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbCdBalIqCdEvent
+        {
+            add
+            {
+                add_OnDnglEbCdBalIqCdEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbCdBalIqCdEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbPayTrEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbPayTrEvent
+        {
+            add
+            {
+                add_OnDnglEbPayTrEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbPayTrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbCanSign1EventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbCanSign1Event
+        {
+            add
+            {
+                add_OnDnglEbCanSign1Event(value);
+            }
+            remove
+            {
+                remove_OnDnglEbCanSign1Event(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbCanSign3EventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbCanSign3Event
+        {
+            add
+            {
+                add_OnDnglEbCanSign3Event(value);
+            }
+            remove
+            {
+                remove_OnDnglEbCanSign3Event(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbIssuerEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbIssuerEvent
+        {
+            add
+            {
+                add_OnDnglEbIssuerEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbIssuerEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbBfTrEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbBfTrEvent
+        {
+            add
+            {
+                add_OnDnglEbBfTrEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbBfTrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglSamIdEventEventHandler _DKCPSCOCXEvents_Event.OnDnglSamIdEvent
+        {
+            add
+            {
+                add_OnDnglSamIdEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglSamIdEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglPinCanEventEventHandler _DKCPSCOCXEvents_Event.OnDnglPinCanEvent
+        {
+            add
+            {
+                add_OnDnglPinCanEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglPinCanEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCIcReadEventEventHandler _DKCPSCOCXEvents_Event.OnSrCIcReadEvent
+        {
+            add
+            {
+                add_OnSrCIcReadEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCIcReadEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCIcDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrCIcDataEvent
+        {
+            add
+            {
+                add_OnSrCIcDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCIcDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCIcListEventEventHandler _DKCPSCOCXEvents_Event.OnSrCIcListEvent
+        {
+            add
+            {
+                add_OnSrCIcListEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCIcListEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrInputEventEventHandler _DKCPSCOCXEvents_Event.OnSrInputEvent
+        {
+            add
+            {
+                add_OnSrInputEvent(value);
+            }
+            remove
+            {
+                remove_OnSrInputEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrSelectAidEventEventHandler _DKCPSCOCXEvents_Event.OnSrSelectAidEvent
+        {
+            add
+            {
+                add_OnSrSelectAidEvent(value);
+            }
+            remove
+            {
+                remove_OnSrSelectAidEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCBIcDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrCBIcDataEvent
+        {
+            add
+            {
+                add_OnSrCBIcDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCBIcDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrPayonDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrPayonDataEvent
+        {
+            add
+            {
+                add_OnSrPayonDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrPayonDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrPaycoDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrPaycoDataEvent
+        {
+            add
+            {
+                add_OnSrPaycoDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrPaycoDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglCtrlEventEventHandler _DKCPSCOCXEvents_Event.OnDnglCtrlEvent
+        {
+            add
+            {
+                add_OnDnglCtrlEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglCtrlEvent(value);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The control's methods, called through IDispatch by DispId.
+    /// </summary>
+    [ComImport()]
+    [Guid("3B32E640-1F36-4F1D-8DDB-7E3DF867C299")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _DKCPSCOCX
+    {
+        [DispId(-552)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void AboutBox();
+
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SrSetData([MarshalAs(UnmanagedType.BStr)] string strKey, [MarshalAs(UnmanagedType.BStr)] string strValue);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int SrTransData([MarshalAs(UnmanagedType.BStr)] string strSpecCode);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string SrGetData([MarshalAs(UnmanagedType.BStr)] string strKey);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int DnglSetData([MarshalAs(UnmanagedType.BStr)] string strKey, [MarshalAs(UnmanagedType.BStr)] string strValue);
+
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        int DnglTransData([MarshalAs(UnmanagedType.BStr)] string strSpecCode);
+
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string DnglGetData([MarshalAs(UnmanagedType.BStr)] string strKey);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string RenmetoModuleVer();
     }
 }

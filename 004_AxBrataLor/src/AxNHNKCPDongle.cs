@@ -78,7 +78,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpModuleVer", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string Result = this.ocx.KcpModuleVer();
+      string Result = this.ocx.RenmetoModuleVer();
       return Result;
     }
 
@@ -88,7 +88,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadInitLibrary", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPadInitLibrary(sMode);
+      int Result = this.ocx.RenmetoPadInitLibrary(sMode);
       return Result;
     }
 
@@ -98,7 +98,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadReleaseLibrary", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPadReleaseLibrary();
+      int Result = this.ocx.RenmetoPadReleaseLibrary();
       return Result;
     }
 
@@ -111,7 +111,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPayCoPadTrans", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPayCoPadTrans(sStep);
+      int Result = this.ocx.RenmetoPayCoPadTrans(sStep);
       return Result;
     }
 
@@ -125,7 +125,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadSetData", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPadSetData(sKey, sValue);
+      int Result = this.ocx.RenmetoPadSetData(sKey, sValue);
       return Result;
     }
 
@@ -135,7 +135,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadGetData", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string Result = this.ocx.KcpPadGetData(sKey);
+      string Result = this.ocx.RenmetoPadGetData(sKey);
       return Result;
     }
 
@@ -145,7 +145,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPayCoPadStop", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPayCoPadStop();
+      int Result = this.ocx.RenmetoPayCoPadStop();
       return Result;
     }
 
@@ -155,7 +155,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadTrans", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPadTrans();
+      int Result = this.ocx.RenmetoPadTrans();
       return Result;
     }
 
@@ -165,7 +165,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadStop", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.KcpPadStop();
+      int Result = this.ocx.RenmetoPadStop();
       return Result;
     }
 
@@ -245,7 +245,7 @@ namespace AxBrataLor {
     /// The parent wrapper, not this multicaster, is passed as sender so subscribers see the control
     /// they attached to.
     /// </summary>
-    public virtual void OnKcpTransPadEnd()
+    public virtual void OnRenmetoTransPadEnd()
     {
       System.EventArgs e = new System.EventArgs();
       // Raised on the thread that calls the sink, so handlers touching the form run wherever the
@@ -253,7 +253,7 @@ namespace AxBrataLor {
       this.parent.RaiseOnOnKcpTransPadEnd(this.parent, e);
     }
 
-    public virtual void OnKcpTransPinPadEnd()
+    public virtual void OnRenmetoTransPinPadEnd()
     {
       System.EventArgs e = new System.EventArgs();
       this.parent.RaiseOnOnKcpTransPinPadEnd(this.parent, e);
