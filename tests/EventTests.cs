@@ -79,6 +79,27 @@ namespace Tests
         }
 
         [Fact]
+        public void DisposedProvidersUnadviseEverySink()
+        {
+            ControlEventSource reader = new ControlEventSource(typeof(_DKCPSCOCXEvents));
+            ControlEventSource dongle = new ControlEventSource(typeof(_DNHNKCPDongleEvents));
+            _DKCPSCOCXEvents_Event readerEvents = MakeProvider<_DKCPSCOCXEvents_Event>(reader);
+            _DNHNKCPDongleEvents_Event dongleEvents = MakeProvider<_DNHNKCPDongleEvents_Event>(dongle);
+            int calls = 0;
+            readerEvents.OnSrInitEvent += () => calls++;
+            readerEvents.OnSrErrEvent += () => calls++;
+            dongleEvents.OnRenmetoTransPadEnd += () => calls++;
+
+            // The runtime disposes the providers when the control's COM object is released.
+            ((IDisposable)readerEvents).Dispose();
+            ((IDisposable)dongleEvents).Dispose();
+            reader.Raise("OnSrInitEvent");
+            reader.Raise("OnSrErrEvent");
+            dongle.Raise("OnRenmetoTransPadEnd");
+            Assert.Equal(0, calls);
+        }
+
+        [Fact]
         public void ReaderWrapperRaisesTheEventOfTheSameName()
         {
             AxKCPSCOCX reader = new AxKCPSCOCX();

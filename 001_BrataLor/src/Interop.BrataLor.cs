@@ -236,6 +236,33 @@ namespace BrataLor
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
         }
         
+        /// <summary>
+        /// Dispose calls this too: it unadvises every sink still held and releases the connection
+        /// point, so the control calls no handler afterwards. A finalizer must not throw, so a
+        /// failure here is swallowed.
+        /// </summary>
+        ~_DNHNKCPDongleEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    return;
+                }
+                try
+                {
+                    foreach (_DNHNKCPDongleEvents_SinkHelper tmpSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+        }
+        
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

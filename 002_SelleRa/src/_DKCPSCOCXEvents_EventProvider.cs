@@ -1646,6 +1646,29 @@ namespace SelleRa
             m_ConnectionPointContainer = (IConnectionPointContainer)containerObject;
         }
 
+        /// <summary>
+        /// Dispose calls this too: it unadvises every sink still held and releases the connection
+        /// point, so the control calls no handler afterwards. A finalizer must not throw, so a
+        /// failure here is swallowed.
+        /// </summary>
+        ~_DKCPSCOCXEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                try
+                {
+                    foreach (_DKCPSCOCXEvents_SinkHelper tmpSinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
