@@ -1676,4 +1676,407 @@ namespace SelleRa
         }
         #endregion
     }
+
+    /// <summary>
+    /// Each event of _DKCPSCOCXEvents_Event is served by the add_ and remove_ methods of the same
+    /// name in the other part of this class.
+    /// </summary>
+    internal sealed partial class _DKCPSCOCXEvents_EventProvider
+    {
+        event _DKCPSCOCXEvents_OnSrInitEventEventHandler _DKCPSCOCXEvents_Event.OnSrInitEvent
+        {
+            add
+            {
+                add_OnSrInitEvent(value);
+            }
+            remove
+            {
+                remove_OnSrInitEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrStateEventEventHandler _DKCPSCOCXEvents_Event.OnSrStateEvent
+        {
+            add
+            {
+                add_OnSrStateEvent(value);
+            }
+            remove
+            {
+                remove_OnSrStateEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrTimeEventEventHandler _DKCPSCOCXEvents_Event.OnSrTimeEvent
+        {
+            add
+            {
+                add_OnSrTimeEvent(value);
+            }
+            remove
+            {
+                remove_OnSrTimeEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCrossAuEventEventHandler _DKCPSCOCXEvents_Event.OnSrCrossAuEvent
+        {
+            add
+            {
+                add_OnSrCrossAuEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCrossAuEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrEncDnUpEventEventHandler _DKCPSCOCXEvents_Event.OnSrEncDnUpEvent
+        {
+            add
+            {
+                add_OnSrEncDnUpEvent(value);
+            }
+            remove
+            {
+                remove_OnSrEncDnUpEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrEncDnEndEventEventHandler _DKCPSCOCXEvents_Event.OnSrEncDnEndEvent
+        {
+            add
+            {
+                add_OnSrEncDnEndEvent(value);
+            }
+            remove
+            {
+                remove_OnSrEncDnEndEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrNorTrEventEventHandler _DKCPSCOCXEvents_Event.OnSrNorTrEvent
+        {
+            add
+            {
+                add_OnSrNorTrEvent(value);
+            }
+            remove
+            {
+                remove_OnSrNorTrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrIcReadEventEventHandler _DKCPSCOCXEvents_Event.OnSrIcReadEvent
+        {
+            add
+            {
+                add_OnSrIcReadEvent(value);
+            }
+            remove
+            {
+                remove_OnSrIcReadEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrIcDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrIcDataEvent
+        {
+            add
+            {
+                add_OnSrIcDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrIcDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrIcIsrEventEventHandler _DKCPSCOCXEvents_Event.OnSrIcIsrEvent
+        {
+            add
+            {
+                add_OnSrIcIsrEvent(value);
+            }
+            remove
+            {
+                remove_OnSrIcIsrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrErrEventEventHandler _DKCPSCOCXEvents_Event.OnSrErrEvent
+        {
+            add
+            {
+                add_OnSrErrEvent(value);
+            }
+            remove
+            {
+                remove_OnSrErrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglPinNorEventEventHandler _DKCPSCOCXEvents_Event.OnDnglPinNorEvent
+        {
+            add
+            {
+                add_OnDnglPinNorEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglPinNorEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglSignSendEventEventHandler _DKCPSCOCXEvents_Event.OnDnglSignSendEvent
+        {
+            add
+            {
+                add_OnDnglSignSendEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglSignSendEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglSignCanEventEventHandler _DKCPSCOCXEvents_Event.OnDnglSignCanEvent
+        {
+            add
+            {
+                add_OnDnglSignCanEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglSignCanEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglPinCryptEventEventHandler _DKCPSCOCXEvents_Event.OnDnglPinCryptEvent
+        {
+            add
+            {
+                add_OnDnglPinCryptEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglPinCryptEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglRfCtEventEventHandler _DKCPSCOCXEvents_Event.OnDnglRfCtEvent
+        {
+            add
+            {
+                add_OnDnglRfCtEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglRfCtEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbCdBalIqCdEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbCdBalIqCdEvent
+        {
+            add
+            {
+                add_OnDnglEbCdBalIqCdEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbCdBalIqCdEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbPayTrEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbPayTrEvent
+        {
+            add
+            {
+                add_OnDnglEbPayTrEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbPayTrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbCanSign1EventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbCanSign1Event
+        {
+            add
+            {
+                add_OnDnglEbCanSign1Event(value);
+            }
+            remove
+            {
+                remove_OnDnglEbCanSign1Event(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbCanSign3EventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbCanSign3Event
+        {
+            add
+            {
+                add_OnDnglEbCanSign3Event(value);
+            }
+            remove
+            {
+                remove_OnDnglEbCanSign3Event(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbIssuerEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbIssuerEvent
+        {
+            add
+            {
+                add_OnDnglEbIssuerEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbIssuerEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglEbBfTrEventEventHandler _DKCPSCOCXEvents_Event.OnDnglEbBfTrEvent
+        {
+            add
+            {
+                add_OnDnglEbBfTrEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglEbBfTrEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglSamIdEventEventHandler _DKCPSCOCXEvents_Event.OnDnglSamIdEvent
+        {
+            add
+            {
+                add_OnDnglSamIdEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglSamIdEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglPinCanEventEventHandler _DKCPSCOCXEvents_Event.OnDnglPinCanEvent
+        {
+            add
+            {
+                add_OnDnglPinCanEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglPinCanEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCIcReadEventEventHandler _DKCPSCOCXEvents_Event.OnSrCIcReadEvent
+        {
+            add
+            {
+                add_OnSrCIcReadEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCIcReadEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCIcDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrCIcDataEvent
+        {
+            add
+            {
+                add_OnSrCIcDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCIcDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCIcListEventEventHandler _DKCPSCOCXEvents_Event.OnSrCIcListEvent
+        {
+            add
+            {
+                add_OnSrCIcListEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCIcListEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrInputEventEventHandler _DKCPSCOCXEvents_Event.OnSrInputEvent
+        {
+            add
+            {
+                add_OnSrInputEvent(value);
+            }
+            remove
+            {
+                remove_OnSrInputEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrSelectAidEventEventHandler _DKCPSCOCXEvents_Event.OnSrSelectAidEvent
+        {
+            add
+            {
+                add_OnSrSelectAidEvent(value);
+            }
+            remove
+            {
+                remove_OnSrSelectAidEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrCBIcDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrCBIcDataEvent
+        {
+            add
+            {
+                add_OnSrCBIcDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrCBIcDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrPayonDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrPayonDataEvent
+        {
+            add
+            {
+                add_OnSrPayonDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrPayonDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnSrPaycoDataEventEventHandler _DKCPSCOCXEvents_Event.OnSrPaycoDataEvent
+        {
+            add
+            {
+                add_OnSrPaycoDataEvent(value);
+            }
+            remove
+            {
+                remove_OnSrPaycoDataEvent(value);
+            }
+        }
+
+        event _DKCPSCOCXEvents_OnDnglCtrlEventEventHandler _DKCPSCOCXEvents_Event.OnDnglCtrlEvent
+        {
+            add
+            {
+                add_OnDnglCtrlEvent(value);
+            }
+            remove
+            {
+                remove_OnDnglCtrlEvent(value);
+            }
+        }
+    }
 }
