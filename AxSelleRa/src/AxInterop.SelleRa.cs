@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
-using System.Windows.Forms;
-using System.Security;
-using System.Reflection.Emit;
 
 
 namespace AxSelleRa
@@ -102,9 +98,6 @@ namespace AxSelleRa
 			parent.RaiseOnOnSrIcDataEvent(parent, e);
 		}
 
-		/// <summary>
-		/// This handler matches its siblings; only its blank line differs.
-		/// </summary>
 		public virtual void OnSrIcIsrEvent()
 		{
 			EventArgs e = new EventArgs();

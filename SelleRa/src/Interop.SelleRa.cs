@@ -1,4 +1,3 @@
-using System.Security;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace SelleRa 

@@ -48,7 +48,7 @@ namespace SelleRa
             // surfaces as a COMException. Both fields are then left untouched, and the next add
             // tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+            m_ConnectionPoint = tmpConnectionPoint;
 			// A new list is made on every Init, so a reconnect never sees sinks from an earlier
 			// connection.
 			m_aEventSinkHelpers = new ArrayList();
