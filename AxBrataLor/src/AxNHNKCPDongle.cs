@@ -78,8 +78,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpModuleVer", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string Result = this.ocx.RenmetoModuleVer();
-      return Result;
+      return this.ocx.RenmetoModuleVer();
     }
 
     public virtual int KcpPadInitLibrary(string sMode)
@@ -88,8 +87,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadInitLibrary", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPadInitLibrary(sMode);
-      return Result;
+      return this.ocx.RenmetoPadInitLibrary(sMode);
     }
 
     public virtual int KcpPadReleaseLibrary()
@@ -98,8 +96,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadReleaseLibrary", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPadReleaseLibrary();
-      return Result;
+      return this.ocx.RenmetoPadReleaseLibrary();
     }
 
     /// <summary>
@@ -111,8 +108,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPayCoPadTrans", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPayCoPadTrans(sStep);
-      return Result;
+      return this.ocx.RenmetoPayCoPadTrans(sStep);
     }
 
     /// <summary>
@@ -125,8 +121,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadSetData", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPadSetData(sKey, sValue);
-      return Result;
+      return this.ocx.RenmetoPadSetData(sKey, sValue);
     }
 
     public virtual string KcpPadGetData(string sKey)
@@ -135,8 +130,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadGetData", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      string Result = this.ocx.RenmetoPadGetData(sKey);
-      return Result;
+      return this.ocx.RenmetoPadGetData(sKey);
     }
 
     public virtual int KcpPayCoPadStop()
@@ -145,8 +139,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPayCoPadStop", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPayCoPadStop();
-      return Result;
+      return this.ocx.RenmetoPayCoPadStop();
     }
 
     public virtual int KcpPadTrans()
@@ -155,8 +148,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadTrans", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPadTrans();
-      return Result;
+      return this.ocx.RenmetoPadTrans();
     }
 
     public virtual int KcpPadStop()
@@ -165,8 +157,7 @@ namespace AxBrataLor {
       {
         throw new AxHost.InvalidActiveXStateException("KcpPadStop", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      int Result = this.ocx.RenmetoPadStop();
-      return Result;
+      return this.ocx.RenmetoPadStop();
     }
 
     protected override void CreateSink()

@@ -135,8 +135,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SrSetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.SrSetData(strKey, strValue);
-            return _retVal;
+            return this.ocx.SrSetData(strKey, strValue);
         }
         
         /// <summary>
@@ -149,8 +148,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SrTransData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.SrTransData(strSpecCode);
-            return _retVal;
+            return this.ocx.SrTransData(strSpecCode);
         }
         
         /// <summary>
@@ -163,8 +161,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SrGetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.SrGetData(strKey);
-            return _retVal;
+            return this.ocx.SrGetData(strKey);
         }
         
         /// <summary>
@@ -177,8 +174,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DnglSetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.DnglSetData(strKey, strValue);
-            return _retVal;
+            return this.ocx.DnglSetData(strKey, strValue);
         }
         
         /// <summary>
@@ -191,8 +187,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DnglTransData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _retVal = this.ocx.DnglTransData(strSpecCode);
-            return _retVal;
+            return this.ocx.DnglTransData(strSpecCode);
         }
         
         /// <summary>
@@ -205,8 +200,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("DnglGetData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.DnglGetData(strKey);
-            return _retVal;
+            return this.ocx.DnglGetData(strKey);
         }
         
         /// <summary>
@@ -219,8 +213,7 @@ namespace AxSelleRa
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("RenmetoModuleVer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = this.ocx.RenmetoModuleVer();
-            return _retVal;
+            return this.ocx.RenmetoModuleVer();
         }
 
         protected override void CreateSink()
