@@ -78,23 +78,7 @@ namespace BrataLor
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                        94,
-                        78,
-                        55,
-                        160,
-                        136,
-                        79,
-                        101,
-                        70,
-                        141,
-                        136,
-                        254,
-                        138,
-                        189,
-                        13,
-                        175,
-                        194});
+            System.Guid tmpIID = typeof(_DNHNKCPDongleEvents).GUID;
             // FindConnectionPoint fails if the container does not expose this interface.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = tmpConnectionPoint;

@@ -37,13 +37,8 @@ namespace SelleRa
         private void Init()
         {
             IConnectionPoint tmpConnectionPoint = null;
-            // This is the IID of the event source interface looked up on the container. The Guid
-            // byte-array constructor requires exactly 16 bytes and throws ArgumentException
-            // otherwise.
-            Guid tmpIID = new Guid(new byte[]
-            {
-                0xbd, 0xc9, 0x31, 0x68, 0xdf, 0x9e, 0x67, 0x4b, 0xae, 0x48, 0xbd, 0x82, 0xe9, 0xd, 0x8d, 0x15
-            });
+            // This is the IID of the event source interface looked up on the container.
+            Guid tmpIID = typeof(_DKCPSCOCXEvents).GUID;
             // FindConnectionPoint in the ComTypes interface returns void, so a failing HRESULT
             // surfaces as a COMException. Both fields are then left untouched, and the next add
             // tries Init again.
